@@ -165,9 +165,10 @@ namespace SolvoRio.SMK_Extra
         private void CompanyInfo_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // _Profile may have been replaced by the transaction layer during load, so the profile
-            // server and table are set again before the company screen opens.
+            // server, table and module are set again before the company screen opens.
             _Profile.DB_Name = Library_Resources.RA_LicensInfo.Profile_DBServer;
             _Profile.SQL_Table = Library_Resources.RA_LicensInfo.Company_Profile;
+            _Profile.Module_ID = "SMKEXTRA";
             RA_Menu.Library_Class.ControlForm.Company_Info(this, _Profile);
         }
 
