@@ -50,8 +50,9 @@ namespace SMK_Calriria.Tests
         /// </summary>
         public static T Open<T>(Main_Menu Main, string Item) where T : Form
         {
+            var Before = Main.MdiChildren.Concat(Main.OwnedForms).ToList();
             Click(Main, Item);
-            return Main.MdiChildren.Concat(Main.OwnedForms).OfType<T>().Last();
+            return Main.MdiChildren.Concat(Main.OwnedForms).OfType<T>().Single(f => !Before.Contains(f));
         }
 
         public static void Press(Form Screen, string Button)

@@ -81,22 +81,23 @@ namespace Library.DBLayer
 
         /// <summary>
         /// Writes the added, changed and deleted rows of a table read with "SELECT rowid, *" back
-        /// to SQL_Table, keyed by rowid.
+        /// to SQL_Table, keyed by rowid; an added row gets the rowid it was stored under.
         /// </summary>
         public void Save_Rows(DataTable Table)
         {
             var Columns = Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Where(c => c != "rowid").ToList();
-            foreach (DataRow Row in Table.Rows)
-            {
-                if (Row.RowState == DataRowState.Deleted)
-                    Run_SQL("DELETE FROM " + SQL_Table + " WHERE rowid = ?", Row["rowid", DataRowVersion.Original]);
-                else if (Row.RowState == DataRowState.Added)
-                    Run_SQL("INSERT INTO " + SQL_Table + " (" + string.Join(", ", Columns) + ", rowid) VALUES (" + string.Join(", ", Columns.Select(c => "?")) + ", ?)",
-                        Row.ItemArray.Skip(1).Concat(new[] { Row["rowid"] }).ToArray());
-                else if (Row.RowState == DataRowState.Modified)
-                    Run_SQL("UPDATE " + SQL_Table + " SET " + string.Join(", ", Columns.Select(c => c + " = ?")) + " WHERE rowid = ?",
-                        Row.ItemArray.Skip(1).Concat(new[] { Row["rowid"] }).ToArray());
-            }
+            using (var Connect = Open())
+                foreach (DataRow Row in Table.Rows)
+                {
+                    if (Row.RowState == DataRowState.Deleted)
+                        Command(Connect, "DELETE FROM " + SQL_Table + " WHERE rowid = ?", new[] { Row["rowid", DataRowVersion.Original] }).ExecuteNonQuery();
+                    else if (Row.RowState == DataRowState.Added)
+                        Row["rowid"] = Command(Connect, "INSERT INTO " + SQL_Table + " (" + string.Join(", ", Columns) + ") VALUES (" + string.Join(", ", Columns.Select(c => "?")) + "); SELECT last_insert_rowid()",
+                            Row.ItemArray.Skip(1).ToArray()).ExecuteScalar();
+                    else if (Row.RowState == DataRowState.Modified)
+                        Command(Connect, "UPDATE " + SQL_Table + " SET " + string.Join(", ", Columns.Select(c => c + " = ?")) + " WHERE rowid = ?",
+                            Row.ItemArray.Skip(1).Concat(new[] { Row["rowid"] }).ToArray()).ExecuteNonQuery();
+                }
             Table.AcceptChanges();
         }
     }

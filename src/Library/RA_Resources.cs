@@ -59,7 +59,7 @@ namespace SolvoRio.RA_Resources
         public DataGridView Grid = new DataGridView
         {
             Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
-            SelectionMode = DataGridViewSelectionMode.FullRowSelect, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect
         };
         public Label Status = new Label { Dock = DockStyle.Bottom, Height = 24 };
         public FlowLayoutPanel Buttons = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true };
@@ -74,6 +74,7 @@ namespace SolvoRio.RA_Resources
             Text = Caption;
             Table = Rows;
             Grid.DataSource = Table;
+            Grid.DataBindingComplete += (s, e) => Grid.AutoResizeColumns();
             Controls.AddRange(new Control[] { Grid, Buttons, Status });
             Status.Text = Table.Rows.Count + " row(s)";
             Width = 800;
@@ -91,16 +92,22 @@ namespace SolvoRio.RA_Resources
         }
 
         /// <summary>
-        /// An editable grid of a table of the transaction database. Save writes the rows back;
-        /// a row whose key is empty, or that Check refuses (it returns why), saves nothing.
+        /// An editable grid of a table of the transaction database: Add adds a row to type in, the
+        /// Delete key deletes the selected rows, Save writes the rows back; a row whose key is
+        /// empty, or that Check refuses (it returns why), saves nothing.
         /// </summary>
         public static Grid_Screen Edit(Form Parent, string Caption, string Table, string Key, Func<DataRow, string> Check = null)
         {
             var Layer = new DBLayer_Value { SQL_Table = Table };
             var Screen = new Grid_Screen(Parent, Caption, Layer.Get_Table("SELECT rowid, * FROM " + Table));
             Screen.Grid.ReadOnly = false;
-            Screen.Grid.AllowUserToAddRows = Screen.Grid.AllowUserToDeleteRows = true;
+            Screen.Grid.AllowUserToDeleteRows = true;
             Screen.Grid.Columns["rowid"].Visible = false;
+            Screen.Add_Action("Add", Rows =>
+            {
+                Screen.Table.Rows.Add(Screen.Table.NewRow());
+                return "Row added: type it in, then Save";
+            });
             Screen.Add_Action("Save", Rows =>
             {
                 foreach (DataRow Row in Screen.Table.Select())
@@ -122,9 +129,9 @@ namespace SolvoRio.RA_Resources
             var Button = new Button { Text = Caption, AutoSize = true };
             Button.Click += (s, e) =>
             {
-                Grid.EndEdit();
-                BindingContext[Table].EndCurrentEdit();
-                Status.Text = Action(Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem).OfType<DataRowView>().Select(v => v.Row).ToArray());
+                var Rows = Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem).OfType<DataRowView>().Select(v => v.Row).ToArray();
+                Grid.CurrentCell = null;
+                Status.Text = Action(Rows);
             };
             Buttons.Controls.Add(Button);
         }

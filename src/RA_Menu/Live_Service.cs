@@ -127,7 +127,7 @@ namespace SolvoRio.RA_Menu
                 {
                     string File_Name = Convert.ToString(Row["File_Name"]);
                     bool Same = RA_Tools.General.Get_DLL_Version(File_Name) == Convert.ToString(Row["File_Version"]);
-                    if (!Same) new WebClient().DownloadFile(Live_Service.Live_Data.Live_File(Folder + "/" + File_Name), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, File_Name));
+                    if (!Same) File.WriteAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, File_Name), new WebClient().DownloadData(Live_Service.Live_Data.Live_File(Folder + "/" + File_Name)));
                     Row["Result"] = Same ? "Same version" : "Updated";
                 }
                 int Updated = Files.Select("Result = 'Updated'").Length;

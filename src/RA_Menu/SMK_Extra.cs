@@ -254,7 +254,8 @@ namespace SolvoRio.RA_Menu.SMK_Extra
                     Trx.Run_SQL("UPDATE K1_Header SET Status = ? WHERE Job_No = ?", Status, (string)Resp["Job_No"]);
                     Read.Rows.Add((string)Resp["Job_No"], Code, Status);
                 }
-                File.Move(File_Path, Path.Combine(In, "Done", Path.GetFileName(File_Path)));
+                File.Copy(File_Path, Path.Combine(In, "Done", Path.GetFileName(File_Path)), true);
+                File.Delete(File_Path);
             }
             Screen.Status.Text = Read.Rows.Count + " response(s) read from " + Files.Length + " file(s)";
         }
