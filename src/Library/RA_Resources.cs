@@ -129,9 +129,9 @@ namespace SolvoRio.RA_Resources
             var Button = new Button { Text = Caption, AutoSize = true };
             Button.Click += (s, e) =>
             {
-                var Rows = Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem).OfType<DataRowView>().Select(v => v.Row).ToArray();
-                Grid.CurrentCell = null;
-                Status.Text = Action(Rows);
+                Grid.EndEdit();
+                BindingContext[Table].EndCurrentEdit();
+                Status.Text = Action(Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.DataBoundItem).OfType<DataRowView>().Select(v => v.Row).ToArray());
             };
             Buttons.Controls.Add(Button);
         }
@@ -154,7 +154,7 @@ namespace SolvoRio.RA_Resources
             {
                 string Value = Convert.ToString(Row[Column]);
                 var Box = Fields[Column] = new TextBox { Text = Value, ReadOnly = Save == null, Width = 400, Multiline = Value.Contains("\n"), ScrollBars = ScrollBars.Both };
-                if (Box.Multiline) Box.Height = 400;
+                if (Box.Multiline) Box.Height = 250;
                 Panel.Controls.Add(new Label { Text = Column, AutoSize = true });
                 Panel.Controls.Add(Box);
             }
@@ -169,7 +169,7 @@ namespace SolvoRio.RA_Resources
                 Panel.Controls.Add(Button);
             }
             Controls.AddRange(new Control[] { Panel, Status });
-            Width = 600;
+            Size = new System.Drawing.Size(600, 400);
             MdiParent = Parent;
             Show();
         }

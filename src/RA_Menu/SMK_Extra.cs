@@ -118,7 +118,7 @@ namespace SolvoRio.RA_Menu.SMK_Extra
         /// </summary>
         public static void Json_Declare(Form Parent)
         {
-            Grid_Screen.Query(Parent, "Create API Job", "SELECT * FROM K1_Header").Add_Action("Create API Job", Rows => string.Join("; ", Rows.Select(Row =>
+            Grid_Screen.Query(Parent, "Create API Job", "SELECT * FROM K1_Header").Add_Action("Create API Job", Rows => Rows.Length == 0 ? "Select a K1 job" : string.Join("; ", Rows.Select(Row =>
             {
                 var Json = JObject.FromObject(Row.Table.Columns.Cast<DataColumn>().ToDictionary(c => c.ColumnName, c => Row[c]));
                 Json["Agent_ROC"] = RA_Global.Company_Info.ROC_No;
@@ -233,11 +233,10 @@ namespace SolvoRio.RA_Menu.SMK_Extra
             Read.Columns.Add("Job_No");
             Read.Columns.Add("Resp_Code");
             Read.Columns.Add("Status");
-            var Screen = new Grid_Screen(Parent, "SMK Resp", Read);
             string Gateway = Setup_byTable.Get_Path("My_Gateway");
             if (Gateway == "")
             {
-                Screen.Status.Text = "Not read: the RA Gateway path is not set";
+                new Grid_Screen(Parent, "SMK Resp", Read).Status.Text = "Not read: the RA Gateway path is not set";
                 return;
             }
             string In = Path.Combine(Gateway, "In");
@@ -257,7 +256,7 @@ namespace SolvoRio.RA_Menu.SMK_Extra
                 File.Copy(File_Path, Path.Combine(In, "Done", Path.GetFileName(File_Path)), true);
                 File.Delete(File_Path);
             }
-            Screen.Status.Text = Read.Rows.Count + " response(s) read from " + Files.Length + " file(s)";
+            new Grid_Screen(Parent, "SMK Resp", Read).Status.Text = Read.Rows.Count + " response(s) read from " + Files.Length + " file(s)";
         }
 
         /// <summary>
@@ -278,7 +277,7 @@ namespace SolvoRio.RA_Menu.SMK_Extra
                 if (!Queued.StartsWith("Not")) Trx.Run_SQL("UPDATE K1_Charges SET Submitted = ? WHERE Job_No = ? AND IFNULL(Submitted, '') <> ?", "Y", Job.Key, "Y");
                 Result.Rows.Add(Job.Key, Queued);
             }
-            new Grid_Screen(Parent, "Service Charge", Result).Status.Text = Result.Rows.Count + " job(s) with charges to submit";
+            new Grid_Screen(Parent, "Service Charge", Result).Status.Text = Result.Rows.Count + " job(s) with new charges";
         }
     }
 }
