@@ -44,8 +44,10 @@ namespace SolvoRio.RA_Menu.Live_Service
                 {
                     var Rows = Read_Live(Folder + Table + ".xml");
                     var Columns = Rows.Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToList();
-                    foreach (DataRow Row in Rows.Rows.Cast<DataRow>().Where(r => Save))
-                        new DBLayer_Value().Run_SQL("INSERT OR REPLACE INTO " + Table + " (" + string.Join(", ", Columns) + ") VALUES (" + string.Join(", ", Columns.Select(c => "?")) + ")", Row.ItemArray);
+                    var Trx = new DBLayer_Value();
+                    if (Save)
+                        foreach (DataRow Row in Rows.Rows)
+                            Trx.Run_SQL("INSERT OR REPLACE INTO " + Table + " (" + string.Join(", ", Columns) + ") VALUES (" + string.Join(", ", Columns.Select(c => "?")) + ")", Row.ItemArray);
                     if (Shown.Columns.Count == 0) Shown = Rows;
                     Result += Rows.Rows.Count + " " + Table + " row(s) " + (Save ? "downloaded. " : "read. ");
                 }
