@@ -134,9 +134,11 @@ namespace SMK_Calriria.Tests
                 Assert.Equal("J1|Accepted|01;J2||", App.Text(App.Rows("SELECT Job_No, Status, Resp_Code FROM K1_Header LEFT JOIN K1_Resp USING (Job_No) ORDER BY Job_No")));
                 Assert.Equal(new[] { Path.Combine(In, "Done", "r1.json") }, Directory.GetFiles(In, "*", SearchOption.AllDirectories));
                 File.WriteAllText(Path.Combine(In, "r1.json"), "[{\"Job_No\":\"J2\",\"Resp_Code\":\"02\"}]");
+                File.WriteAllText(Path.Combine(In, "r2.json"), "[{\"Job_No\":\"J2\",\"Resp_Code\":\"01\"}]");
                 App.Click(Main, "SMKResp_New");
                 App.Click(Main, "SMKResp_New");
-                Assert.Equal("J1|01;J2|02", App.Text(App.Rows("SELECT Job_No, Resp_Code FROM K1_Resp")));
+                Assert.Equal("J1|01;J2|02;J2|01", App.Text(App.Rows("SELECT Job_No, Resp_Code FROM K1_Resp")));
+                Assert.Equal("Accepted", App.Text(App.Rows("SELECT Status FROM K1_Header WHERE Job_No = 'J2'")));
             }
         }
 

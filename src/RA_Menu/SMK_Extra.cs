@@ -223,8 +223,8 @@ namespace SolvoRio.RA_Menu.SMK_Extra
     {
         /// <summary>
         /// Reads each response file of the RA Gateway's In folder (a JSON array of Job_No and
-        /// Resp_Code) into K1_Resp, sets each job's Status to the code's description (the code
-        /// itself when it has none) and moves the file to In/Done.
+        /// Resp_Code), in name order, into K1_Resp, sets each job's Status to the code's description
+        /// (the code itself when it has none) and moves the file to In/Done.
         /// </summary>
         public static void SMK_Resp(Form Parent)
         {
@@ -241,7 +241,7 @@ namespace SolvoRio.RA_Menu.SMK_Extra
             }
             string In = Path.Combine(Gateway, "In");
             Directory.CreateDirectory(Path.Combine(In, "Done"));
-            var Files = Directory.GetFiles(In, "*.json");
+            var Files = Directory.GetFiles(In, "*.json").OrderBy(f => f, StringComparer.Ordinal).ToArray();
             foreach (string File_Path in Files)
             {
                 foreach (JToken Resp in JArray.Parse(File.ReadAllText(File_Path)))
