@@ -84,7 +84,7 @@ namespace SMK_Calriria.Tests
         }
 
         [Fact]
-        public void Code_Tables_Save_Added_Changed_And_Deleted_Rows_And_Refuse_An_Empty_Code()
+        public void Code_Tables_Save_Added_Changed_And_Deleted_Rows_And_Refuse_An_Empty_Or_Taken_Code()
         {
             using (var Main = App.Start())
             {
@@ -103,6 +103,13 @@ namespace SMK_Calriria.Tests
                     App.Press(Screen, "Save");
                     Assert.Equal("Saved", Screen.Status.Text);
                     Assert.Equal("A|First", App.Text(App.Rows("SELECT * FROM " + Item.Split('|')[1])));
+                    Screen.Table.Rows.Add(null, "C", "Gamma");
+                    Screen.Table.Rows.Add(null, "A", "Again");
+                    App.Press(Screen, "Save");
+                    Assert.StartsWith("Not saved: ", Screen.Status.Text);
+                    Screen.Table.Rows[2]["Code"] = "D";
+                    App.Press(Screen, "Save");
+                    Assert.Equal("A|First;C|Gamma;D|Again", App.Text(App.Rows("SELECT * FROM " + Item.Split('|')[1])));
                 }
             }
         }

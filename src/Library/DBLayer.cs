@@ -81,12 +81,14 @@ namespace Library.DBLayer
 
         /// <summary>
         /// Writes the added, changed and deleted rows of a table read with "SELECT rowid, *" back
-        /// to SQL_Table, keyed by rowid; an added row gets the rowid it was stored under.
+        /// to SQL_Table, keyed by rowid, all or none; an added row gets the rowid it was stored under.
         /// </summary>
         public void Save_Rows(DataTable Table)
         {
             var Columns = Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Where(c => c != "rowid").ToList();
             using (var Connect = Open())
+            using (var Transaction = Connect.BeginTransaction())
+            {
                 foreach (DataRow Row in Table.Rows)
                 {
                     if (Row.RowState == DataRowState.Deleted)
@@ -98,6 +100,8 @@ namespace Library.DBLayer
                         Command(Connect, "UPDATE " + SQL_Table + " SET " + string.Join(", ", Columns.Select(c => c + " = ?")) + " WHERE rowid = ?",
                             Row.ItemArray.Skip(1).Concat(new[] { Row["rowid"] }).ToArray()).ExecuteNonQuery();
                 }
+                Transaction.Commit();
+            }
             Table.AcceptChanges();
         }
     }

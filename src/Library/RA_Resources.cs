@@ -94,7 +94,7 @@ namespace SolvoRio.RA_Resources
         /// <summary>
         /// An editable grid of a table of the transaction database: Add adds a row to type in, the
         /// Delete key deletes the selected rows, Save writes the rows back; a row whose key is
-        /// empty, or that Check refuses (it returns why), saves nothing.
+        /// empty, or that Check or the table refuses (it returns why), saves nothing.
         /// </summary>
         public static Grid_Screen Edit(Form Parent, string Caption, string Table, string Key, Func<DataRow, string> Check = null)
         {
@@ -115,7 +115,14 @@ namespace SolvoRio.RA_Resources
                     string Refusal = Convert.ToString(Row[Key]).Trim() == "" ? Key + " is empty" : Check?.Invoke(Row);
                     if (Refusal != null) return "Not saved: " + Refusal;
                 }
-                Layer.Save_Rows(Screen.Table);
+                try
+                {
+                    Layer.Save_Rows(Screen.Table);
+                }
+                catch (Mono.Data.Sqlite.SqliteException e)
+                {
+                    return "Not saved: " + e.Message;
+                }
                 return "Saved";
             });
             return Screen;
