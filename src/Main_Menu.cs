@@ -222,11 +222,7 @@ namespace SolvoRio.SMK_Extra
             RA_Menu.Live_Service.Biz_Partner.Shipping_Agent(this);
         }
 
-        /// <summary>
-        /// The LiveHR_MenuItem button ("Haulier") is wired to this handler, which opens the haulier
-        /// list.
-        /// </summary>
-        private void LiveFA_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void LiveHR_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             RA_Menu.Live_Service.Biz_Partner.Haulier_List(this);
         }
@@ -727,7 +723,7 @@ namespace SolvoRio.SMK_Extra
             LiveHR_MenuItem.ImageOptions.Image = (System.Drawing.Image)resources.GetObject("LiveHR_MenuItem.ImageOptions.Image");
             LiveHR_MenuItem.ImageOptions.LargeImage = (System.Drawing.Image)resources.GetObject("LiveHR_MenuItem.ImageOptions.LargeImage");
             LiveHR_MenuItem.Name = "LiveHR_MenuItem";
-            LiveHR_MenuItem.ItemClick += LiveFA_MenuItem_ItemClick;
+            LiveHR_MenuItem.ItemClick += LiveHR_MenuItem_ItemClick;
             //
             // LiveSA_MenuItem
             //
