@@ -114,9 +114,7 @@ namespace SolvoRio.SMK_Extra
         /// </summary>
         private void GetTableRecord_License()
         {
-            bool nResult = RA_SQL.SQL_Connect.Web_Config.Trx_DBLayer(ref Trx_Connect);
-            if (nResult == false) nResult = false;
-            else
+            if (RA_SQL.SQL_Connect.Web_Config.Trx_DBLayer(ref Trx_Connect))
             {
                 // The connection and dataset are attached first, because License_No reads through
                 // Trx_DBLayer.
