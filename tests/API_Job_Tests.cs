@@ -9,7 +9,7 @@ using Xunit;
 namespace SMK_Calriria.Tests
 {
     /// <summary>
-    /// Jobs 23 to 27 and 29: job files made in the API folder and exchanged through the RA Gateway.
+    /// Job files made in the API folder and exchanged through the RA Gateway.
     /// </summary>
     public class API_Job_Tests
     {

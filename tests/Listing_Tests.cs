@@ -4,7 +4,7 @@ using Xunit;
 namespace SMK_Calriria.Tests
 {
     /// <summary>
-    /// Jobs 12, 13, 17 to 22 and 28: the grids over the journey, K1, response, log, job file and charge tables.
+    /// The grids over the journey, K1, response, log, job file and charge tables.
     /// </summary>
     public class Listing_Tests
     {

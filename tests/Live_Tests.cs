@@ -8,7 +8,7 @@ using Xunit;
 namespace SMK_Calriria.Tests
 {
     /// <summary>
-    /// Jobs 11, 14, 15 and 16: the live service (a Live folder of DataSet.WriteXml files).
+    /// The live service (a Live folder of DataSet.WriteXml files).
     /// </summary>
     public class Live_Tests
     {

@@ -5,7 +5,7 @@ using Xunit;
 namespace SMK_Calriria.Tests
 {
     /// <summary>
-    /// Jobs 3, 4, 5, 6, 9, 30 and 31: the record and grid screens over the profile, link and code tables.
+    /// The record and grid screens over the profile, link and code tables.
     /// </summary>
     public class Screen_Tests
     {

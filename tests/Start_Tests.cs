@@ -9,7 +9,7 @@ using Xunit;
 namespace SMK_Calriria.Tests
 {
     /// <summary>
-    /// Jobs 1, 2, 7 and 8: start and load, UI themes, the two table syncs.
+    /// Start and load, UI themes, the two table syncs.
     /// </summary>
     public class Start_Tests
     {
